@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using Microsoft.CSharp;
-using Generali;
 
 namespace Privacy
 {

@@ -374,6 +374,7 @@ namespace Privacy.ControlPanel
 			this.tbPIva.Size = new Size(182, 22);
 			this.tbPIva.TabIndex = 28;
 			this.tbPIva.Leave += new EventHandler(this.tbPIva_Leave);
+			this.tbPIva.KeyPress += new KeyPressEventHandler(this.tbPIva_KeyPress);
 			// 
 			// lblPIva
 			// 

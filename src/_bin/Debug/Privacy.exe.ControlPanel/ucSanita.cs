@@ -67,7 +67,7 @@ namespace Privacy.ControlPanel
 
         public stSanita GetData()
         {
-            stListBancheDati _bancheDati = (stListBancheDati)program.panelData["banchedati"];
+            stListBancheDati _bancheDati = program.panelData.Contains("banchedati") ? (stListBancheDati)program.panelData["banchedati"] : new stListBancheDati();
 
             stSanita _data;
             _data = new stSanita();

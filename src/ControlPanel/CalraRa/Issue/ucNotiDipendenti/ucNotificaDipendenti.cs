@@ -328,7 +328,7 @@ namespace Privacy.ControlPanel
             this.lblFinalita.Name = "lblFinalita";
             this.lblFinalita.Size = new System.Drawing.Size(339, 16);
             this.lblFinalita.TabIndex = 42;
-            this.lblFinalita.Text = "Di quali dati sensibili dei vostri clienti siete in possesso?";
+            this.lblFinalita.Text = "Di quali dati sensibili dei vostri dipendenti siete in possesso?";
             // 
             // tbSpace
             // 

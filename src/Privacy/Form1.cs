@@ -1,0 +1,171 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
+using Privacy.ControlPanel;
+
+namespace Privacy
+{
+    public partial class Form1 : Form
+    {
+        public const string TITLE = "Opera Privacy";
+
+        /// <summary>
+        /// Dati di tutte le sezioni, ciascuna sotto la chiave letta da Common.createXml.
+        /// </summary>
+        public Hashtable panelData = new Hashtable();
+
+        internal UserControl current = null;
+        private string currentKey = null;
+
+        public Form1()
+        {
+            InitializeComponent();
+            ShowSection("privacy");
+        }
+
+        private void lnkSection_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            ShowSection((string)((LinkLabel)sender).Tag);
+        }
+
+        /// <summary>
+        /// Salva la sezione mostrata, poi crea di nuovo la sezione richiesta, la aggiunge
+        /// all'area di destra e solo dopo le carica i dati che panelData ha per lei.
+        /// </summary>
+        internal void ShowSection(string key)
+        {
+            StoreSection();
+            if (current != null)
+            {
+                pnlSection.Controls.Remove(current);
+                current.Dispose();
+            }
+            currentKey = key;
+            object data = panelData[key];
+            switch (key)
+            {
+                case "privacy":
+                    {
+                        ucPrivacy uc = Place(new ucPrivacy());
+                        if (data != null) uc.loadData((stPrivacy)data);
+                        break;
+                    }
+                case "tessera":
+                    {
+                        ucTessera uc = Place(new ucTessera());
+                        if (data != null) uc.loadData((stTessera)data);
+                        break;
+                    }
+                case "trattamentoclienti":
+                    {
+                        ucTrattamentoClienti uc = Place(new ucTrattamentoClienti());
+                        if (data != null) uc.LoadData((stTrattamentoClienti)data);
+                        break;
+                    }
+                case "trattamentofornitori":
+                    {
+                        ucTrattamentoFornitori uc = Place(new ucTrattamentoFornitori());
+                        if (data != null) uc.LoadData((stTrattamentoFornitori)data);
+                        break;
+                    }
+                case "trattamentodipendenti":
+                    {
+                        ucTrattamentoDipendenti uc = Place(new ucTrattamentoDipendenti());
+                        if (data != null) uc.LoadData((stTrattamentoDipendenti)data);
+                        break;
+                    }
+                case "trattamentoaltri":
+                    {
+                        ucTrattamentoAltri uc = Place(new ucTrattamentoAltri());
+                        if (data != null) uc.LoadData((stTrattamentoAltri)data);
+                        break;
+                    }
+                case "notificaclienti":
+                    {
+                        ucNotificaClienti uc = Place(new ucNotificaClienti());
+                        if (data != null) uc.LoadData((stNotificaClienti)data);
+                        break;
+                    }
+                case "notificafornitori":
+                    {
+                        ucNotificaFornitori uc = Place(new ucNotificaFornitori());
+                        if (data != null) uc.LoadData((stNotificaFornitori)data);
+                        break;
+                    }
+                case "notificadipendenti":
+                    {
+                        ucNotificaDipendenti uc = Place(new ucNotificaDipendenti());
+                        if (data != null) uc.LoadData((stNotificaDipendenti)data);
+                        break;
+                    }
+                case "responsabili":
+                    {
+                        ucResponsabili uc = Place(new ucResponsabili());
+                        if (data != null) uc.LoadData((stResponsabili)data);
+                        break;
+                    }
+                case "uffici":
+                    {
+                        // LoadData riempie anche l'elenco dei responsabili: va chiamato sempre
+                        ucUffici uc = Place(new ucUffici(this));
+                        uc.LoadData(data != null ? (stListUffici)data : new stListUffici());
+                        break;
+                    }
+                case "archivicarta":
+                    {
+                        ucArchiviCartacei uc = Place(new ucArchiviCartacei());
+                        if (data != null) uc.LoadData((stListArchiviCarta)data);
+                        break;
+                    }
+                case "sanita":
+                    {
+                        ucSanita uc = Place(new ucSanita(this));
+                        if (data != null) uc.LoadData((stSanita)data);
+                        break;
+                    }
+                case "sicurezza1":
+                    {
+                        ucSicurezza1 uc = Place(new ucSicurezza1());
+                        if (data != null) uc.LoadData((stSicurezza1)data);
+                        break;
+                    }
+                case "sicurezza3":
+                    {
+                        ucSicurezza3 uc = Place(new ucSicurezza3());
+                        if (data != null) uc.LoadData((stSicurezza3)data);
+                        break;
+                    }
+            }
+        }
+
+        private T Place<T>(T uc) where T : UserControl
+        {
+            uc.Dock = DockStyle.Fill;
+            pnlSection.Controls.Add(uc);
+            current = uc;
+            return uc;
+        }
+
+        /// <summary>
+        /// Mette i dati della sezione mostrata in panelData, sotto la sua chiave.
+        /// </summary>
+        internal void StoreSection()
+        {
+            if (current is ucPrivacy) panelData[currentKey] = ((ucPrivacy)current).getData();
+            else if (current is ucTessera) panelData[currentKey] = ((ucTessera)current).getData();
+            else if (current is ucTrattamentoClienti) panelData[currentKey] = ((ucTrattamentoClienti)current).GetData();
+            else if (current is ucTrattamentoFornitori) panelData[currentKey] = ((ucTrattamentoFornitori)current).GetData();
+            else if (current is ucTrattamentoDipendenti) panelData[currentKey] = ((ucTrattamentoDipendenti)current).GetData();
+            else if (current is ucTrattamentoAltri) panelData[currentKey] = ((ucTrattamentoAltri)current).GetData();
+            else if (current is ucNotificaClienti) panelData[currentKey] = ((ucNotificaClienti)current).GetData();
+            else if (current is ucNotificaFornitori) panelData[currentKey] = ((ucNotificaFornitori)current).GetData();
+            else if (current is ucNotificaDipendenti) panelData[currentKey] = ((ucNotificaDipendenti)current).GetData();
+            else if (current is ucResponsabili) panelData[currentKey] = ((ucResponsabili)current).GetData();
+            else if (current is ucUffici) panelData[currentKey] = ((ucUffici)current).GetData();
+            else if (current is ucArchiviCartacei) panelData[currentKey] = ((ucArchiviCartacei)current).GetData();
+            else if (current is ucSanita) panelData[currentKey] = ((ucSanita)current).GetData();
+            else if (current is ucSicurezza1) panelData[currentKey] = ((ucSicurezza1)current).GetData();
+            else if (current is ucSicurezza3) panelData[currentKey] = ((ucSicurezza3)current).GetData();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Xunit;
+
+namespace Privacy.Tests
+{
+    public class CommonTests
+    {
+        [Theory]
+        [InlineData("RSSMRA80A01H501U", true)]
+        [InlineData("rssmra80a01h501u", false)]
+        [InlineData("RSSMRA80A01H501", false)]
+        [InlineData("RSSMRA8XA01H501U", false)]
+        [InlineData("", false)]
+        public void CheckCFAcceptsOnlyTheCodiceFiscalePattern(string cf, bool valid)
+        {
+            Assert.Equal(valid, Common.CheckCF(cf));
+        }
+    }
+}
