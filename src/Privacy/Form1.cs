@@ -141,7 +141,10 @@ namespace Privacy
         private T Place<T>(T uc) where T : UserControl
         {
             uc.Dock = DockStyle.Fill;
+            // aggiunta nascosta e poi mostrata: così Mono va a capo nei testi su più righe alla larghezza giusta
+            uc.Visible = false;
             pnlSection.Controls.Add(uc);
+            uc.Visible = true;
             current = uc;
             return uc;
         }
