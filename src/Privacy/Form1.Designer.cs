@@ -33,6 +33,9 @@ namespace Privacy
             this.lnkPrivacy = new System.Windows.Forms.LinkLabel();
             this.lnkTessera = new System.Windows.Forms.LinkLabel();
             this.xpPanel1 = new UIComponents.XPPanel();
+            this.lnkSalva = new System.Windows.Forms.LinkLabel();
+            this.lnkApri = new System.Windows.Forms.LinkLabel();
+            this.lnkEsporta = new System.Windows.Forms.LinkLabel();
             this.xpPanel2 = new UIComponents.XPPanel();
             this.lnkTrattamentoClienti = new System.Windows.Forms.LinkLabel();
             this.lnkTrattamentoFornitori = new System.Windows.Forms.LinkLabel();
@@ -115,11 +118,47 @@ namespace Privacy
             // xpPanel1
             // 
             this.xpPanel1.Caption = "File";
+            this.xpPanel1.Controls.Add(this.lnkSalva);
+            this.xpPanel1.Controls.Add(this.lnkApri);
+            this.xpPanel1.Controls.Add(this.lnkEsporta);
             this.xpPanel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xpPanel1.Location = new System.Drawing.Point(8, 101);
             this.xpPanel1.Name = "xpPanel1";
-            this.xpPanel1.Size = new System.Drawing.Size(214, 37);
+            this.xpPanel1.Size = new System.Drawing.Size(214, 103);
             this.xpPanel1.TabIndex = 1;
+            // 
+            // lnkSalva
+            // 
+            this.lnkSalva.AutoSize = true;
+            this.lnkSalva.Location = new System.Drawing.Point(12, 31);
+            this.lnkSalva.Name = "lnkSalva";
+            this.lnkSalva.Size = new System.Drawing.Size(194, 20);
+            this.lnkSalva.TabIndex = 0;
+            this.lnkSalva.TabStop = true;
+            this.lnkSalva.Text = "Salva";
+            this.lnkSalva.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkSalva_LinkClicked);
+            // 
+            // lnkApri
+            // 
+            this.lnkApri.AutoSize = true;
+            this.lnkApri.Location = new System.Drawing.Point(12, 53);
+            this.lnkApri.Name = "lnkApri";
+            this.lnkApri.Size = new System.Drawing.Size(194, 20);
+            this.lnkApri.TabIndex = 1;
+            this.lnkApri.TabStop = true;
+            this.lnkApri.Text = "Apri";
+            this.lnkApri.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkApri_LinkClicked);
+            // 
+            // lnkEsporta
+            // 
+            this.lnkEsporta.AutoSize = true;
+            this.lnkEsporta.Location = new System.Drawing.Point(12, 75);
+            this.lnkEsporta.Name = "lnkEsporta";
+            this.lnkEsporta.Size = new System.Drawing.Size(194, 20);
+            this.lnkEsporta.TabIndex = 2;
+            this.lnkEsporta.TabStop = true;
+            this.lnkEsporta.Text = "Esporta XML";
+            this.lnkEsporta.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkEsporta_LinkClicked);
             // 
             // xpPanel2
             // 
@@ -130,7 +169,7 @@ namespace Privacy
             this.xpPanel2.Controls.Add(this.lnkTrattamentoAltri);
             this.xpPanel2.Enabled = false;
             this.xpPanel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xpPanel2.Location = new System.Drawing.Point(8, 150);
+            this.xpPanel2.Location = new System.Drawing.Point(8, 216);
             this.xpPanel2.Name = "xpPanel2";
             this.xpPanel2.Size = new System.Drawing.Size(214, 125);
             this.xpPanel2.TabIndex = 2;
@@ -191,7 +230,7 @@ namespace Privacy
             this.xpPanel3.Controls.Add(this.lnkNotificaDipendenti);
             this.xpPanel3.Enabled = false;
             this.xpPanel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xpPanel3.Location = new System.Drawing.Point(8, 287);
+            this.xpPanel3.Location = new System.Drawing.Point(8, 353);
             this.xpPanel3.Name = "xpPanel3";
             this.xpPanel3.Size = new System.Drawing.Size(214, 103);
             this.xpPanel3.TabIndex = 3;
@@ -239,7 +278,7 @@ namespace Privacy
             this.xpPanel4.Controls.Add(this.lnkUffici);
             this.xpPanel4.Enabled = false;
             this.xpPanel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xpPanel4.Location = new System.Drawing.Point(8, 402);
+            this.xpPanel4.Location = new System.Drawing.Point(8, 468);
             this.xpPanel4.Name = "xpPanel4";
             this.xpPanel4.Size = new System.Drawing.Size(214, 81);
             this.xpPanel4.TabIndex = 4;
@@ -274,7 +313,7 @@ namespace Privacy
             this.xpPanel5.Controls.Add(this.lnkArchiviCartacei);
             this.xpPanel5.Enabled = false;
             this.xpPanel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xpPanel5.Location = new System.Drawing.Point(8, 495);
+            this.xpPanel5.Location = new System.Drawing.Point(8, 561);
             this.xpPanel5.Name = "xpPanel5";
             this.xpPanel5.Size = new System.Drawing.Size(214, 59);
             this.xpPanel5.TabIndex = 5;
@@ -299,7 +338,7 @@ namespace Privacy
             this.xpPanel6.Controls.Add(this.lnkSicurezza3);
             this.xpPanel6.Enabled = false;
             this.xpPanel6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xpPanel6.Location = new System.Drawing.Point(8, 566);
+            this.xpPanel6.Location = new System.Drawing.Point(8, 632);
             this.xpPanel6.Name = "xpPanel6";
             this.xpPanel6.Size = new System.Drawing.Size(214, 103);
             this.xpPanel6.TabIndex = 6;
@@ -385,6 +424,9 @@ namespace Privacy
         private System.Windows.Forms.LinkLabel lnkPrivacy;
         private System.Windows.Forms.LinkLabel lnkTessera;
         private UIComponents.XPPanel xpPanel1;
+        private System.Windows.Forms.LinkLabel lnkSalva;
+        private System.Windows.Forms.LinkLabel lnkApri;
+        private System.Windows.Forms.LinkLabel lnkEsporta;
         private UIComponents.XPPanel xpPanel2;
         private System.Windows.Forms.LinkLabel lnkTrattamentoClienti;
         private System.Windows.Forms.LinkLabel lnkTrattamentoFornitori;

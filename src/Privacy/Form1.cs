@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Privacy.ControlPanel;
 
@@ -28,13 +30,80 @@ namespace Privacy
             ShowSection((string)((LinkLabel)sender).Tag);
         }
 
+        private void lnkSalva_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (SaveFileDialog dlg = new SaveFileDialog())
+            {
+                dlg.Filter = "Dati privacy (*.pvy)|*.pvy";
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                    SaveFile(dlg.FileName);
+            }
+        }
+
+        private void lnkApri_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (OpenFileDialog dlg = new OpenFileDialog())
+            {
+                dlg.Filter = "Dati privacy (*.pvy)|*.pvy";
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                    OpenFile(dlg.FileName);
+            }
+        }
+
+        private void lnkEsporta_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (SaveFileDialog dlg = new SaveFileDialog())
+            {
+                dlg.Filter = "Documento XML (*.xml)|*.xml";
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                    ExportXml(dlg.FileName);
+            }
+        }
+
         /// <summary>
-        /// Salva la sezione mostrata, poi crea di nuovo la sezione richiesta, la aggiunge
-        /// all'area di destra e solo dopo le carica i dati che panelData ha per lei.
+        /// Scrive nel file dei dati tutto panelData, compresa la sezione mostrata.
+        /// </summary>
+        internal void SaveFile(string path)
+        {
+            StoreSection();
+            using (FileStream stream = File.Create(path))
+                new BinaryFormatter().Serialize(stream, panelData);
+        }
+
+        /// <summary>
+        /// Legge un file dei dati al posto di panelData e mostra il consenso caricato.
+        /// </summary>
+        internal void OpenFile(string path)
+        {
+            using (FileStream stream = File.OpenRead(path))
+                panelData = (Hashtable)new BinaryFormatter().Deserialize(stream);
+            OpenSection("privacy");
+        }
+
+        /// <summary>
+        /// Salva nel file indicato il documento XML della privacy.
+        /// </summary>
+        internal void ExportXml(string path)
+        {
+            StoreSection();
+            Common.createXml(panelData).Save(path);
+        }
+
+        /// <summary>
+        /// Mette in panelData i dati della sezione mostrata, poi apre la sezione richiesta.
         /// </summary>
         internal void ShowSection(string key)
         {
             StoreSection();
+            OpenSection(key);
+        }
+
+        /// <summary>
+        /// Crea di nuovo la sezione, la aggiunge all'area di destra e solo dopo
+        /// le carica i dati che panelData ha per lei.
+        /// </summary>
+        private void OpenSection(string key)
+        {
             if (current != null)
             {
                 pnlSection.Controls.Remove(current);
