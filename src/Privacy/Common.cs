@@ -3,6 +3,8 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.Collections;
+using System.Collections.Generic;
+using System.Windows.Forms;
 namespace Privacy {
     class Common {
         public static bool CheckCF(string cod) {
@@ -24,6 +26,30 @@ namespace Privacy {
             } else {
                 return true;
             }
+        }
+        public static void SetChecked(CheckedListBox clb, List<int> indici) {
+            for (int i = 0; i < clb.Items.Count; i++) {
+                clb.SetItemChecked(i, indici != null && indici.Contains(i));
+            }
+        }
+        public static List<int> GetChecked(CheckedListBox clb) {
+            List<int> indici = new List<int>();
+            foreach (int i in clb.CheckedIndices) {
+                indici.Add(i);
+            }
+            return indici;
+        }
+        public static void SetCheckedNames(CheckedListBox clb, List<string> nomi) {
+            for (int i = 0; i < clb.Items.Count; i++) {
+                clb.SetItemChecked(i, nomi != null && nomi.Contains((string)clb.Items[i]));
+            }
+        }
+        public static List<string> GetCheckedNames(CheckedListBox clb) {
+            List<string> nomi = new List<string>();
+            foreach (object nome in clb.CheckedItems) {
+                nomi.Add((string)nome);
+            }
+            return nomi;
         }
         public static XmlDocument createXml(Hashtable paneldata) {
             XmlDocument docpriv = new XmlDocument();

@@ -45,14 +45,19 @@ namespace Privacy
             this.lnkNotificaClienti = new System.Windows.Forms.LinkLabel();
             this.lnkNotificaFornitori = new System.Windows.Forms.LinkLabel();
             this.lnkNotificaDipendenti = new System.Windows.Forms.LinkLabel();
+            this.lnkNotificaAltri = new System.Windows.Forms.LinkLabel();
             this.xpPanel4 = new UIComponents.XPPanel();
+            this.lnkDatiAzienda = new System.Windows.Forms.LinkLabel();
             this.lnkResponsabili = new System.Windows.Forms.LinkLabel();
             this.lnkUffici = new System.Windows.Forms.LinkLabel();
             this.xpPanel5 = new UIComponents.XPPanel();
             this.lnkArchiviCartacei = new System.Windows.Forms.LinkLabel();
+            this.lnkArchiviInfo = new System.Windows.Forms.LinkLabel();
+            this.lnkBancheDati = new System.Windows.Forms.LinkLabel();
             this.xpPanel6 = new UIComponents.XPPanel();
             this.lnkSanita = new System.Windows.Forms.LinkLabel();
             this.lnkSicurezza1 = new System.Windows.Forms.LinkLabel();
+            this.lnkSicurezza2 = new System.Windows.Forms.LinkLabel();
             this.lnkSicurezza3 = new System.Windows.Forms.LinkLabel();
             this.pnlSection = new System.Windows.Forms.Panel();
             this.xpPanelGroup1.SuspendLayout();
@@ -228,11 +233,12 @@ namespace Privacy
             this.xpPanel3.Controls.Add(this.lnkNotificaClienti);
             this.xpPanel3.Controls.Add(this.lnkNotificaFornitori);
             this.xpPanel3.Controls.Add(this.lnkNotificaDipendenti);
+            this.xpPanel3.Controls.Add(this.lnkNotificaAltri);
             this.xpPanel3.Enabled = false;
             this.xpPanel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xpPanel3.Location = new System.Drawing.Point(8, 353);
             this.xpPanel3.Name = "xpPanel3";
-            this.xpPanel3.Size = new System.Drawing.Size(214, 103);
+            this.xpPanel3.Size = new System.Drawing.Size(214, 125);
             this.xpPanel3.TabIndex = 3;
             // 
             // lnkNotificaClienti
@@ -271,25 +277,50 @@ namespace Privacy
             this.lnkNotificaDipendenti.Text = "Dipendenti";
             this.lnkNotificaDipendenti.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkSection_LinkClicked);
             // 
+            // lnkNotificaAltri
+            // 
+            this.lnkNotificaAltri.AutoSize = true;
+            this.lnkNotificaAltri.Location = new System.Drawing.Point(12, 97);
+            this.lnkNotificaAltri.Name = "lnkNotificaAltri";
+            this.lnkNotificaAltri.Size = new System.Drawing.Size(194, 20);
+            this.lnkNotificaAltri.TabIndex = 3;
+            this.lnkNotificaAltri.TabStop = true;
+            this.lnkNotificaAltri.Tag = "notificaaltri";
+            this.lnkNotificaAltri.Text = "Altri soggetti";
+            this.lnkNotificaAltri.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkSection_LinkClicked);
+            // 
             // xpPanel4
             // 
             this.xpPanel4.Caption = "Organizzazione";
+            this.xpPanel4.Controls.Add(this.lnkDatiAzienda);
             this.xpPanel4.Controls.Add(this.lnkResponsabili);
             this.xpPanel4.Controls.Add(this.lnkUffici);
             this.xpPanel4.Enabled = false;
             this.xpPanel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xpPanel4.Location = new System.Drawing.Point(8, 468);
+            this.xpPanel4.Location = new System.Drawing.Point(8, 490);
             this.xpPanel4.Name = "xpPanel4";
-            this.xpPanel4.Size = new System.Drawing.Size(214, 81);
+            this.xpPanel4.Size = new System.Drawing.Size(214, 103);
             this.xpPanel4.TabIndex = 4;
+            // 
+            // lnkDatiAzienda
+            // 
+            this.lnkDatiAzienda.AutoSize = true;
+            this.lnkDatiAzienda.Location = new System.Drawing.Point(12, 31);
+            this.lnkDatiAzienda.Name = "lnkDatiAzienda";
+            this.lnkDatiAzienda.Size = new System.Drawing.Size(194, 20);
+            this.lnkDatiAzienda.TabIndex = 0;
+            this.lnkDatiAzienda.TabStop = true;
+            this.lnkDatiAzienda.Tag = "datiazienda";
+            this.lnkDatiAzienda.Text = "Dati azienda";
+            this.lnkDatiAzienda.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkSection_LinkClicked);
             // 
             // lnkResponsabili
             // 
             this.lnkResponsabili.AutoSize = true;
-            this.lnkResponsabili.Location = new System.Drawing.Point(12, 31);
+            this.lnkResponsabili.Location = new System.Drawing.Point(12, 53);
             this.lnkResponsabili.Name = "lnkResponsabili";
             this.lnkResponsabili.Size = new System.Drawing.Size(194, 20);
-            this.lnkResponsabili.TabIndex = 0;
+            this.lnkResponsabili.TabIndex = 1;
             this.lnkResponsabili.TabStop = true;
             this.lnkResponsabili.Tag = "responsabili";
             this.lnkResponsabili.Text = "Responsabili e incaricati";
@@ -298,10 +329,10 @@ namespace Privacy
             // lnkUffici
             // 
             this.lnkUffici.AutoSize = true;
-            this.lnkUffici.Location = new System.Drawing.Point(12, 53);
+            this.lnkUffici.Location = new System.Drawing.Point(12, 75);
             this.lnkUffici.Name = "lnkUffici";
             this.lnkUffici.Size = new System.Drawing.Size(194, 20);
-            this.lnkUffici.TabIndex = 1;
+            this.lnkUffici.TabIndex = 2;
             this.lnkUffici.TabStop = true;
             this.lnkUffici.Tag = "uffici";
             this.lnkUffici.Text = "Uffici";
@@ -311,11 +342,13 @@ namespace Privacy
             // 
             this.xpPanel5.Caption = "Archivi";
             this.xpPanel5.Controls.Add(this.lnkArchiviCartacei);
+            this.xpPanel5.Controls.Add(this.lnkArchiviInfo);
+            this.xpPanel5.Controls.Add(this.lnkBancheDati);
             this.xpPanel5.Enabled = false;
             this.xpPanel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xpPanel5.Location = new System.Drawing.Point(8, 561);
+            this.xpPanel5.Location = new System.Drawing.Point(8, 605);
             this.xpPanel5.Name = "xpPanel5";
-            this.xpPanel5.Size = new System.Drawing.Size(214, 59);
+            this.xpPanel5.Size = new System.Drawing.Size(214, 103);
             this.xpPanel5.TabIndex = 5;
             // 
             // lnkArchiviCartacei
@@ -330,17 +363,42 @@ namespace Privacy
             this.lnkArchiviCartacei.Text = "Archivi cartacei";
             this.lnkArchiviCartacei.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkSection_LinkClicked);
             // 
+            // lnkArchiviInfo
+            // 
+            this.lnkArchiviInfo.AutoSize = true;
+            this.lnkArchiviInfo.Location = new System.Drawing.Point(12, 53);
+            this.lnkArchiviInfo.Name = "lnkArchiviInfo";
+            this.lnkArchiviInfo.Size = new System.Drawing.Size(194, 20);
+            this.lnkArchiviInfo.TabIndex = 1;
+            this.lnkArchiviInfo.TabStop = true;
+            this.lnkArchiviInfo.Tag = "archiviinfo";
+            this.lnkArchiviInfo.Text = "Archivi informatici";
+            this.lnkArchiviInfo.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkSection_LinkClicked);
+            // 
+            // lnkBancheDati
+            // 
+            this.lnkBancheDati.AutoSize = true;
+            this.lnkBancheDati.Location = new System.Drawing.Point(12, 75);
+            this.lnkBancheDati.Name = "lnkBancheDati";
+            this.lnkBancheDati.Size = new System.Drawing.Size(194, 20);
+            this.lnkBancheDati.TabIndex = 2;
+            this.lnkBancheDati.TabStop = true;
+            this.lnkBancheDati.Tag = "banchedati";
+            this.lnkBancheDati.Text = "Banche dati";
+            this.lnkBancheDati.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkSection_LinkClicked);
+            // 
             // xpPanel6
             // 
             this.xpPanel6.Caption = "Sicurezza";
             this.xpPanel6.Controls.Add(this.lnkSanita);
             this.xpPanel6.Controls.Add(this.lnkSicurezza1);
+            this.xpPanel6.Controls.Add(this.lnkSicurezza2);
             this.xpPanel6.Controls.Add(this.lnkSicurezza3);
             this.xpPanel6.Enabled = false;
             this.xpPanel6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xpPanel6.Location = new System.Drawing.Point(8, 632);
+            this.xpPanel6.Location = new System.Drawing.Point(8, 720);
             this.xpPanel6.Name = "xpPanel6";
-            this.xpPanel6.Size = new System.Drawing.Size(214, 103);
+            this.xpPanel6.Size = new System.Drawing.Size(214, 125);
             this.xpPanel6.TabIndex = 6;
             // 
             // lnkSanita
@@ -367,13 +425,25 @@ namespace Privacy
             this.lnkSicurezza1.Text = "Sicurezza 1";
             this.lnkSicurezza1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkSection_LinkClicked);
             // 
+            // lnkSicurezza2
+            // 
+            this.lnkSicurezza2.AutoSize = true;
+            this.lnkSicurezza2.Location = new System.Drawing.Point(12, 75);
+            this.lnkSicurezza2.Name = "lnkSicurezza2";
+            this.lnkSicurezza2.Size = new System.Drawing.Size(194, 20);
+            this.lnkSicurezza2.TabIndex = 2;
+            this.lnkSicurezza2.TabStop = true;
+            this.lnkSicurezza2.Tag = "sicurezza2";
+            this.lnkSicurezza2.Text = "Sicurezza 2";
+            this.lnkSicurezza2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkSection_LinkClicked);
+            // 
             // lnkSicurezza3
             // 
             this.lnkSicurezza3.AutoSize = true;
-            this.lnkSicurezza3.Location = new System.Drawing.Point(12, 75);
+            this.lnkSicurezza3.Location = new System.Drawing.Point(12, 97);
             this.lnkSicurezza3.Name = "lnkSicurezza3";
             this.lnkSicurezza3.Size = new System.Drawing.Size(194, 20);
-            this.lnkSicurezza3.TabIndex = 2;
+            this.lnkSicurezza3.TabIndex = 3;
             this.lnkSicurezza3.TabStop = true;
             this.lnkSicurezza3.Tag = "sicurezza3";
             this.lnkSicurezza3.Text = "Sicurezza 3";
@@ -436,14 +506,19 @@ namespace Privacy
         private System.Windows.Forms.LinkLabel lnkNotificaClienti;
         private System.Windows.Forms.LinkLabel lnkNotificaFornitori;
         private System.Windows.Forms.LinkLabel lnkNotificaDipendenti;
+        private System.Windows.Forms.LinkLabel lnkNotificaAltri;
         private UIComponents.XPPanel xpPanel4;
+        private System.Windows.Forms.LinkLabel lnkDatiAzienda;
         private System.Windows.Forms.LinkLabel lnkResponsabili;
         private System.Windows.Forms.LinkLabel lnkUffici;
         private UIComponents.XPPanel xpPanel5;
         private System.Windows.Forms.LinkLabel lnkArchiviCartacei;
+        private System.Windows.Forms.LinkLabel lnkArchiviInfo;
+        private System.Windows.Forms.LinkLabel lnkBancheDati;
         private UIComponents.XPPanel xpPanel6;
         private System.Windows.Forms.LinkLabel lnkSanita;
         private System.Windows.Forms.LinkLabel lnkSicurezza1;
+        private System.Windows.Forms.LinkLabel lnkSicurezza2;
         private System.Windows.Forms.LinkLabel lnkSicurezza3;
         private System.Windows.Forms.Panel pnlSection;
     }

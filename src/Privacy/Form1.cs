@@ -125,6 +125,12 @@ namespace Privacy
                         if (data != null) uc.loadData((stTessera)data);
                         break;
                     }
+                case "datiazienda":
+                    {
+                        ucDatiAzienda uc = Place(new ucDatiAzienda());
+                        if (data != null) uc.LoadData((stDatiAzienda)data);
+                        break;
+                    }
                 case "trattamentoclienti":
                     {
                         ucTrattamentoClienti uc = Place(new ucTrattamentoClienti());
@@ -167,6 +173,12 @@ namespace Privacy
                         if (data != null) uc.LoadData((stNotificaDipendenti)data);
                         break;
                     }
+                case "notificaaltri":
+                    {
+                        ucNotificaAltri uc = Place(new ucNotificaAltri());
+                        if (data != null) uc.LoadData((stNotificaAltri)data);
+                        break;
+                    }
                 case "responsabili":
                     {
                         ucResponsabili uc = Place(new ucResponsabili());
@@ -186,6 +198,18 @@ namespace Privacy
                         if (data != null) uc.LoadData((stListArchiviCarta)data);
                         break;
                     }
+                case "archiviinfo":
+                    {
+                        ucArchiviInformatici uc = Place(new ucArchiviInformatici(this));
+                        if (data != null) uc.LoadData((stListArchiviInfo)data);
+                        break;
+                    }
+                case "banchedati":
+                    {
+                        ucBancheDati uc = Place(new ucBancheDati(this));
+                        if (data != null) uc.LoadData((stListBancheDati)data);
+                        break;
+                    }
                 case "sanita":
                     {
                         ucSanita uc = Place(new ucSanita(this));
@@ -196,6 +220,12 @@ namespace Privacy
                     {
                         ucSicurezza1 uc = Place(new ucSicurezza1());
                         if (data != null) uc.LoadData((stSicurezza1)data);
+                        break;
+                    }
+                case "sicurezza2":
+                    {
+                        ucSicurezza2 uc = Place(new ucSicurezza2());
+                        if (data != null) uc.LoadData((stSicurezza2)data);
                         break;
                     }
                 case "sicurezza3":
@@ -225,6 +255,7 @@ namespace Privacy
         {
             if (current is ucPrivacy) panelData[currentKey] = ((ucPrivacy)current).getData();
             else if (current is ucTessera) panelData[currentKey] = ((ucTessera)current).getData();
+            else if (current is ucDatiAzienda) panelData[currentKey] = ((ucDatiAzienda)current).GetData();
             else if (current is ucTrattamentoClienti) panelData[currentKey] = ((ucTrattamentoClienti)current).GetData();
             else if (current is ucTrattamentoFornitori) panelData[currentKey] = ((ucTrattamentoFornitori)current).GetData();
             else if (current is ucTrattamentoDipendenti) panelData[currentKey] = ((ucTrattamentoDipendenti)current).GetData();
@@ -232,11 +263,15 @@ namespace Privacy
             else if (current is ucNotificaClienti) panelData[currentKey] = ((ucNotificaClienti)current).GetData();
             else if (current is ucNotificaFornitori) panelData[currentKey] = ((ucNotificaFornitori)current).GetData();
             else if (current is ucNotificaDipendenti) panelData[currentKey] = ((ucNotificaDipendenti)current).GetData();
+            else if (current is ucNotificaAltri) panelData[currentKey] = ((ucNotificaAltri)current).GetData();
             else if (current is ucResponsabili) panelData[currentKey] = ((ucResponsabili)current).GetData();
             else if (current is ucUffici) panelData[currentKey] = ((ucUffici)current).GetData();
             else if (current is ucArchiviCartacei) panelData[currentKey] = ((ucArchiviCartacei)current).GetData();
+            else if (current is ucArchiviInformatici) panelData[currentKey] = ((ucArchiviInformatici)current).GetData();
+            else if (current is ucBancheDati) panelData[currentKey] = ((ucBancheDati)current).GetData();
             else if (current is ucSanita) panelData[currentKey] = ((ucSanita)current).GetData();
             else if (current is ucSicurezza1) panelData[currentKey] = ((ucSicurezza1)current).GetData();
+            else if (current is ucSicurezza2) panelData[currentKey] = ((ucSicurezza2)current).GetData();
             else if (current is ucSicurezza3) panelData[currentKey] = ((ucSicurezza3)current).GetData();
         }
     }

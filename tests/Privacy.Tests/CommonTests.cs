@@ -14,5 +14,17 @@ namespace Privacy.Tests
         {
             Assert.Equal(valid, Common.CheckCF(cf));
         }
+
+        [Theory]
+        [InlineData("info@rossi.it", true)]
+        [InlineData("mario.rossi@posta.rossi.com", true)]
+        [InlineData("", true)]
+        [InlineData("info@rossi", false)]
+        [InlineData("info.rossi.it", false)]
+        [InlineData("Info@Rossi.it", false)]
+        public void CheckMailRefusesAddressesOutsideThePattern(string mail, bool valid)
+        {
+            Assert.Equal(valid, Common.CheckMail(mail));
+        }
     }
 }

@@ -57,23 +57,14 @@ namespace Privacy.Tests
         [Fact]
         public void ExportedXmlHoldsTheValuesEntered()
         {
-            string path = Path.GetTempFileName();
-            try
+            using (Form1 frm = FormWithData())
             {
-                using (Form1 frm = FormWithData())
-                    frm.ExportXml(path);
-
-                XmlDocument doc = new XmlDocument();
-                doc.Load(path);
-                Assert.Equal("1", doc.SelectSingleNode("/privacy/trattamentoclienti/raccolta").InnerText);
-                Assert.Equal("0", doc.SelectSingleNode("/privacy/trattamentoclienti/blocco").InnerText);
-                Assert.Equal("Fatturazione", doc.SelectSingleNode("/privacy/trattamentoclienti/finalita").InnerText);
+                XmlDocument doc = Ui.Export(frm);
+                Assert.Equal("1", Ui.Text(doc, "/privacy/trattamentoclienti/raccolta"));
+                Assert.Equal("0", Ui.Text(doc, "/privacy/trattamentoclienti/blocco"));
+                Assert.Equal("Fatturazione", Ui.Text(doc, "/privacy/trattamentoclienti/finalita"));
                 Assert.Equal(new[] { "Anna Bianchi", "Luca Verdi" },
                     doc.SelectNodes("/privacy/responsabili/responsabilitrattamento/nome").Cast<XmlNode>().Select(n => n.InnerText));
-            }
-            finally
-            {
-                File.Delete(path);
             }
         }
     }

@@ -1,7 +1,8 @@
 using System;
-using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -36,6 +37,30 @@ namespace Privacy.Tests
             p.Data = DateTime.Today.ToShortDateString();
             p.Agree = true;
             return p;
+        }
+
+        /// <summary>
+        /// Esporta il documento XML come fa il link Esporta e lo rilegge.
+        /// </summary>
+        public static XmlDocument Export(Form1 frm)
+        {
+            string path = Path.GetTempFileName();
+            try
+            {
+                frm.ExportXml(path);
+                XmlDocument doc = new XmlDocument();
+                doc.Load(path);
+                return doc;
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        public static string Text(XmlDocument doc, string xpath)
+        {
+            return doc.SelectSingleNode(xpath).InnerText;
         }
 
         /// <summary>
