@@ -14,10 +14,12 @@ namespace UIComponents
 
         protected override void OnLayout(LayoutEventArgs levent)
         {
+            // la larghezza lascia posto alla barra di scorrimento verticale, così non serve quella orizzontale
             int y = 8 + AutoScrollPosition.Y;
+            int width = Width - 16 - SystemInformation.VerticalScrollBarWidth;
             foreach (Control c in Controls)
             {
-                c.SetBounds(8, y, ClientSize.Width - 16, c.Height);
+                c.SetBounds(8, y, width, c.Height);
                 y += c.Height + 12;
             }
             base.OnLayout(levent);
