@@ -19,8 +19,8 @@ namespace Privacy {
         }
         public static bool CheckMail(string mail) {
             Regex schemaMail;
-            string validazione = @"^[_a-z0-9-]+(\.[_a-z0-9-]+)*@[a-z0-9-]+(\.[a-z0-9-]+)*(\.[a-z]{2,4})$";
-            schemaMail = new Regex(validazione);
+            string validazione = @"^[_a-z0-9-]+(\.[_a-z0-9-]+)*@[a-z0-9-]+(\.[a-z0-9-]+)*(\.[a-z]{2,})$";
+            schemaMail = new Regex(validazione, RegexOptions.IgnoreCase);
             if (mail != "" && !(schemaMail.IsMatch(mail))) {
                 return false;
             } else {

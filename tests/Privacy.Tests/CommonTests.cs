@@ -21,7 +21,8 @@ namespace Privacy.Tests
         [InlineData("", true)]
         [InlineData("info@rossi", false)]
         [InlineData("info.rossi.it", false)]
-        [InlineData("Info@Rossi.it", false)]
+        [InlineData("Info@Rossi.it", true)]
+        [InlineData("info@rossi.online", true)]
         public void CheckMailRefusesAddressesOutsideThePattern(string mail, bool valid)
         {
             Assert.Equal(valid, Common.CheckMail(mail));
