@@ -44,6 +44,8 @@ namespace Privacy.ControlPanel
             tbSpace.Location = new Point(0, btnAddUfficio.Location.Y + 30);
             btnDelUfficio.Visible = false;
             loadResponsabili(cbResponsabile);
+            tbNome.Text = "";
+            cbResponsabile.SelectedIndex = -1;
 
             if (_data.Elenco != null && _data.Elenco.Count > 0) {
                 tbNome.Text = _data.Elenco[0].Nome;

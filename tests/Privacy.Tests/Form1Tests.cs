@@ -130,6 +130,10 @@ namespace Privacy.Tests
                 stUfficio ufficio = ((stListUffici)frm.panelData["uffici"]).Elenco[0];
                 Assert.Equal("Ufficio acquisti", ufficio.Nome);
                 Assert.Equal("Magazzino", ufficio.Responsabile);
+
+                frm.ShowSection("uffici");
+                ((ucUffici)frm.current).LoadData(new stListUffici());
+                Assert.Empty(((ucUffici)frm.current).GetData().Elenco);
             }
         }
 
