@@ -1,6 +1,9 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Privacy.ControlPanel;
@@ -76,7 +79,7 @@ namespace Privacy
         internal void OpenFile(string path)
         {
             using (FileStream stream = File.OpenRead(path))
-                panelData = (Hashtable)new BinaryFormatter().Deserialize(stream);
+                panelData = (Hashtable)new BinaryFormatter { Binder = new DataBinder() }.Deserialize(stream);
             OpenSection("privacy");
         }
 
@@ -273,6 +276,29 @@ namespace Privacy
             else if (current is ucSicurezza1) panelData[currentKey] = ((ucSicurezza1)current).GetData();
             else if (current is ucSicurezza2) panelData[currentKey] = ((ucSicurezza2)current).GetData();
             else if (current is ucSicurezza3) panelData[currentKey] = ((ucSicurezza3)current).GetData();
+        }
+
+        /// <summary>
+        /// Lascia leggere dal file dei dati solo la tabella, le strutture stXxx del programma
+        /// e i loro elenchi: ogni altro tipo scritto nel file viene rifiutato.
+        /// </summary>
+        private class DataBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName, Known, null, false);
+                Type item = type != null && type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>) ? type.GetGenericArguments()[0] : type;
+                if (type != typeof(Hashtable) && item != typeof(string) && item != typeof(int) && (item == null || !item.IsValueType || item.Assembly != typeof(Form1).Assembly))
+                    throw new SerializationException("Il file non contiene dati di Opera Privacy: tipo " + typeName + " non ammesso.");
+                return type;
+            }
+
+            private static Assembly Known(AssemblyName name)
+            {
+                foreach (Assembly assembly in new Assembly[] { typeof(object).Assembly, typeof(Form1).Assembly })
+                    if (assembly.GetName().Name == name.Name) return assembly;
+                return null;
+            }
         }
     }
 }

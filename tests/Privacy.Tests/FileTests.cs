@@ -1,5 +1,9 @@
+using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using Privacy.ControlPanel;
@@ -47,6 +51,26 @@ namespace Privacy.Tests
                     Assert.Equal("SI", Ui.Find<ComboBox>(frm, "cbRaccolta").Text);
                     Assert.Equal("Fatturazione", Ui.Find<TextBox>(frm, "tbFinalita").Text);
                 }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void OpenFileRefusesObjectsThatAreNotData()
+        {
+            string path = Path.GetTempFileName();
+            try
+            {
+                Hashtable data = new Hashtable();
+                data["altro"] = new StringBuilder("testo");
+                using (FileStream stream = File.Create(path))
+                    new BinaryFormatter().Serialize(stream, data);
+
+                using (Form1 frm = Ui.OpenForm())
+                    Assert.Throws<SerializationException>(() => frm.OpenFile(path));
             }
             finally
             {
