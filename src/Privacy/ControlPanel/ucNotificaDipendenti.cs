@@ -82,7 +82,7 @@ namespace Privacy.ControlPanel
         #endregion
         #region Private event's functions
 
-        private void ucNotificaClienti_ClientSizeChanged(object sender, EventArgs e)
+        private void ucNotificaDipendenti_ClientSizeChanged(object sender, EventArgs e)
         {
             ChangePos();
         }
@@ -776,7 +776,7 @@ namespace Privacy.ControlPanel
             this.Controls.Add(this.lblAgInterinali);
             this.Name = "ucNotificaDipendenti";
             this.Size = new System.Drawing.Size(802, 588);
-            this.ClientSizeChanged += new System.EventHandler(this.ucNotificaClienti_ClientSizeChanged);
+            this.ClientSizeChanged += new System.EventHandler(this.ucNotificaDipendenti_ClientSizeChanged);
             this.ResumeLayout(false);
             this.PerformLayout();
 

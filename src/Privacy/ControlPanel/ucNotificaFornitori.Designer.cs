@@ -800,7 +800,7 @@ namespace Privacy.ControlPanel
         this.Controls.Add(this.lblElenchi);
         this.Name = "ucNotificaFornitori";
         this.Size = new System.Drawing.Size(802, 674);
-        this.ClientSizeChanged += new System.EventHandler(this.ucNotificaClienti_ClientSizeChanged);
+        this.ClientSizeChanged += new System.EventHandler(this.ucNotificaFornitori_ClientSizeChanged);
         this.ResumeLayout(false);
         this.PerformLayout();
       }

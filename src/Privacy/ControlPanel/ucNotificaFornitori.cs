@@ -87,7 +87,7 @@ namespace Privacy.ControlPanel
         return _data;
       }
 
-      private void ucNotificaClienti_ClientSizeChanged(object sender, EventArgs e)
+      private void ucNotificaFornitori_ClientSizeChanged(object sender, EventArgs e)
       {
         ChangePos();
       }

@@ -428,7 +428,7 @@ namespace Privacy.ControlPanel
             this.Controls.Add(this.lblTitolo);
             this.Name = "ucSicurezza3";
             this.Size = new System.Drawing.Size(802, 484);
-            this.ClientSizeChanged += new System.EventHandler(this.ucSicurezza1_ClientSizeChanged);
+            this.ClientSizeChanged += new System.EventHandler(this.ucSicurezza3_ClientSizeChanged);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -90,7 +90,7 @@ namespace Privacy.ControlPanel
             tbSpace.Left = (_space / 2) + 3;
         }
 
-        private void ucSicurezza1_ClientSizeChanged(object sender, EventArgs e)
+        private void ucSicurezza3_ClientSizeChanged(object sender, EventArgs e)
         {
             ChangePos();
         }

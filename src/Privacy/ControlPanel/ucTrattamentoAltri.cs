@@ -56,7 +56,7 @@ namespace Privacy.ControlPanel
             return retValue;
         }
 
-        private void ucTrattamentoClienti_ClientSizeChanged(object sender, EventArgs e)
+        private void ucTrattamentoAltri_ClientSizeChanged(object sender, EventArgs e)
         {
             ChangePos();
         }

@@ -558,7 +558,7 @@ namespace Privacy.ControlPanel
             this.Controls.Add(this.lblRaccolta);
             this.Name = "ucTrattamentoDipendenti";
             this.Size = new System.Drawing.Size(802, 631);
-            this.ClientSizeChanged += new System.EventHandler(this.ucTrattamentoClienti_ClientSizeChanged);
+            this.ClientSizeChanged += new System.EventHandler(this.ucTrattamentoDipendenti_ClientSizeChanged);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -56,7 +56,7 @@ namespace Privacy.ControlPanel
            return retVal;
        }
 
-        private void ucTrattamentoClienti_ClientSizeChanged(object sender, EventArgs e)
+        private void ucTrattamentoDipendenti_ClientSizeChanged(object sender, EventArgs e)
         {
             ChangePos();
         }

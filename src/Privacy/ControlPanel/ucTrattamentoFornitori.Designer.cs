@@ -533,7 +533,7 @@ namespace Privacy.ControlPanel
 			this.Controls.Add(this.lblRaccolta);
 			this.Name = "ucTrattamentoFornitori";
 			this.Size = new System.Drawing.Size(802, 631);
-			this.ClientSizeChanged += new System.EventHandler(this.ucTrattamentoClienti_ClientSizeChanged);
+			this.ClientSizeChanged += new System.EventHandler(this.ucTrattamentoFornitori_ClientSizeChanged);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 

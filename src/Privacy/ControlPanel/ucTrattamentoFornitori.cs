@@ -51,7 +51,7 @@ namespace Privacy.ControlPanel {
 			return _data;
 		}
 
-		private void ucTrattamentoClienti_ClientSizeChanged(object sender, EventArgs e) {
+		private void ucTrattamentoFornitori_ClientSizeChanged(object sender, EventArgs e) {
 			ChangePos();
 		}
 
