@@ -10,8 +10,6 @@ namespace Privacy
                 public ucTessera()
 		{
 			InitializeComponent();
-                        System.Reflection.Assembly assembly = System.Reflection.Assembly.GetExecutingAssembly();
-
 		}
 
                 public stTessera getData()

@@ -495,8 +495,8 @@ namespace Privacy.ControlPanel
             this.listPanel.Add(panelArchivio);
             
             
-            btnAddArchivio.Location = new Point(btnAddArchivio.Left, (int)(this.AutoScrollPosition.Y + 442 + countArchivi * 386 + countArchivi * 9));
-            btnDelArchivio.Location = new System.Drawing.Point(btnDelArchivio.Left, (int)(this.AutoScrollPosition.Y + 442 + countArchivi * 386 + countArchivi * 9));
+            btnAddArchivio.Location = new Point(btnAddArchivio.Left, this.AutoScrollPosition.Y + 442 + countArchivi * 386 + countArchivi * 9);
+            btnDelArchivio.Location = new System.Drawing.Point(btnDelArchivio.Left, this.AutoScrollPosition.Y + 442 + countArchivi * 386 + countArchivi * 9);
             tbSpace.Location = new System.Drawing.Point(0, btnAddArchivio.Location.Y + 30);
             if (countArchivi > 0) btnDelArchivio.Visible = true;
         }
@@ -516,8 +516,8 @@ namespace Privacy.ControlPanel
             countArchivi--;
             this.Controls.Remove(listPanel[listPanel.Count - 1]);
             listPanel.RemoveAt(listPanel.Count - 1);
-            btnAddArchivio.Location = new System.Drawing.Point(btnAddArchivio.Left, (int)(this.AutoScrollPosition.Y + 442 + countArchivi * 386 + countArchivi * 9));
-            btnDelArchivio.Location = new System.Drawing.Point(btnDelArchivio.Left, (int)(this.AutoScrollPosition.Y + 442 + countArchivi * 386 + countArchivi * 9));
+            btnAddArchivio.Location = new System.Drawing.Point(btnAddArchivio.Left, this.AutoScrollPosition.Y + 442 + countArchivi * 386 + countArchivi * 9);
+            btnDelArchivio.Location = new System.Drawing.Point(btnDelArchivio.Left, this.AutoScrollPosition.Y + 442 + countArchivi * 386 + countArchivi * 9);
             tbSpace.Location = new System.Drawing.Point(0, btnAddArchivio.Location.Y + 30);
             if (countArchivi == 0) btnDelArchivio.Visible = false;
         }

@@ -111,7 +111,7 @@ namespace Privacy.ControlPanel
 			tbTesto2.Top = i + 242;
 			lblData.Top = i + 286;
 			dtpData.Top = i + 283;
-			ckbSi.Top = ckbNo.Top = (int)i + 285;
+			ckbSi.Top = ckbNo.Top = i + 285;
 			tbSpace.Top = i + 311;
 			rtbTesto.Refresh();
 		}

@@ -69,8 +69,7 @@ namespace Privacy.ControlPanel
         {
             stListBancheDati _bancheDati = program.panelData.Contains("banchedati") ? (stListBancheDati)program.panelData["banchedati"] : new stListBancheDati();
 
-            stSanita _data;
-            _data = new stSanita();
+            stSanita _data = new stSanita();
             
             _data.DatiProtetti = cbDatiProtetti.SelectedIndex == 0;
 
