@@ -40,6 +40,7 @@ namespace Privacy
                     if (this.Parent != null)
                     {
                         int w = this.Parent.Width - (802 + (this.VerticalScroll.Visible ? 20 : 0));
+                        if (w < 0 && this.AutoScrollPosition.X == 0) w = 0;
                         if (w >= 0)
                         {
                             lblTitle.Left = (w / 2) + 258;

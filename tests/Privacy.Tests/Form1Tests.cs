@@ -137,6 +137,20 @@ namespace Privacy.Tests
             }
         }
 
+        [Fact]
+        public void ShrinkingTheWindowPutsTheSectionBackToItsPlace()
+        {
+            using (Form1 frm = Ui.OpenForm())
+            {
+                frm.ShowSection("tessera");
+                frm.Width = 1600;
+                Application.DoEvents();
+                frm.Width = 800;
+                Application.DoEvents();
+                Assert.Equal(13, Ui.Find<TextBox>(frm, "tbTesto1").Left);
+            }
+        }
+
         static object[] ToArray(ComboBox.ObjectCollection items)
         {
             object[] result = new object[items.Count];

@@ -145,6 +145,7 @@ namespace Privacy.ControlPanel
             if (this.Parent != null)
             {
                 int size = this.Parent.Width - (802 + (this.VerticalScroll.Visible ? 20 : 0));
+                if (size < 0 && this.AutoScrollPosition.X == 0) size = 0;
                 if (size >= 0)
                 {
                     lblTitolo.Left = (size / 2) + 3;

@@ -29,6 +29,7 @@ namespace Privacy.ControlPanel
             if (this.Parent == null)
                 return;
             int x = this.Parent.Width - (802 + (this.VerticalScroll.Visible ? 20 : 0));
+            if (x < 0 && this.AutoScrollPosition.X == 0) x = 0;
             if (x >= 0)
                 panel1.Left = x / 2;
         }

@@ -90,6 +90,7 @@ namespace Privacy.ControlPanel
             if (Parent != null)
             {
                 int _width = Parent.Width - (802 + (VerticalScroll.Visible ? 20 : 0));
+                if (_width < 0 && AutoScrollPosition.X == 0) _width = 0;
                 if (_width >= 0)
                 {
                     //Riga 1

@@ -95,6 +95,7 @@ namespace Privacy.ControlPanel
             if (Parent == null)
                 return;
             int _width = Parent.Width - 802 - (this.VerticalScroll.Visible ? 20 : 0);
+            if (_width < 0 && AutoScrollPosition.X == 0) _width = 0;
             if (_width < 0)
                 return;
             lblTitolo.Left = label1.Left = _width / 2 + 3;

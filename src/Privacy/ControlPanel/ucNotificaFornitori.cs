@@ -97,6 +97,7 @@ namespace Privacy.ControlPanel
         if (this.Parent != null)
         {
           int panelW = this.Parent.Width - (802 + (this.VerticalScroll.Visible ? 20 : 0));
+          if (panelW < 0 && this.AutoScrollPosition.X == 0) panelW = 0;
 
           if (panelW >= 0)
           {

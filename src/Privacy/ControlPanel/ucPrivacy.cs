@@ -78,6 +78,7 @@ namespace Privacy.ControlPanel
 			if (this.Parent != null)
 			{
 				int a = this.Parent.Width - 822;
+				if (a < 0 && this.AutoScrollPosition.X == 0) a = 0;
 				if (a >= 0)
 				{
 					lblTitle.Left = a / 2 + 268;

@@ -118,6 +118,7 @@ namespace Privacy.ControlPanel {
         internal void ChangePos() {
             if (this.Parent != null) {
                 var centro = this.Parent.Width - (802 + (this.VerticalScroll.Visible ? 20 : 0));
+                if (centro < 0 && this.AutoScrollPosition.X == 0) centro = 0;
                 if (centro >= 0) {
                     lblTitolo.Left = (centro / 2) + 3;
                     lblTitolare.Left = (centro / 2) + 3;

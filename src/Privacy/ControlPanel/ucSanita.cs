@@ -108,6 +108,7 @@ namespace Privacy.ControlPanel
                 return;
 
             int x = this.Parent.Width - (802 + (this.VerticalScroll.Visible ? 20 : 0));
+            if (x < 0 && this.AutoScrollPosition.X == 0) x = 0;
             if (x < 0)
                 return;
 

@@ -59,6 +59,7 @@ namespace Privacy.ControlPanel {
             if (this.Parent == null) return;
 
             int _diffx = this.Parent.Width - (802 + (this.VerticalScroll.Visible ? 20 : 0));
+            if (_diffx < 0 && this.AutoScrollPosition.X == 0) _diffx = 0;
             if (_diffx < 0) return;
             lblTitolo.Left = _diffx / 2 + 3;
             label10.Left = label5.Left = label17.Left = label1.Left = 

@@ -55,6 +55,7 @@ namespace Privacy.ControlPanel
                 return;
 
             int _space = Parent.Width - (802 + (VerticalScroll.Visible ? 20 : 0));
+            if (_space < 0 && AutoScrollPosition.X == 0) _space = 0;
             if (_space < 0)
                 return;
 

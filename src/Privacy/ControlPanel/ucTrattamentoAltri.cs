@@ -65,6 +65,7 @@ namespace Privacy.ControlPanel
         {
             if (this.Parent == null) return;
             int l = this.Parent.Width - 802 - ((this.VerticalScroll.Visible) ? 20 : 0);
+            if (l < 0 && this.AutoScrollPosition.X == 0) l = 0;
             if (l < 0) return;
             lblTitolo.Left = (l / 2) + 3;
             lblRaccolta.Left = (l / 2) + 3;

@@ -77,6 +77,7 @@ namespace Privacy.ControlPanel
             if (this.Parent != null)
             {
                 int _xpos = this.Parent.Width - (802 + (this.VerticalScroll.Visible ? 20 : 0));
+                if (_xpos < 0 && this.AutoScrollPosition.X == 0) _xpos = 0;
                 if (_xpos >= 0)
                 {
                     this.lblTitolo.Left = (_xpos / 2) + 3;

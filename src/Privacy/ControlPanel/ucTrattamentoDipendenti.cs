@@ -66,6 +66,7 @@ namespace Privacy.ControlPanel
             if (Parent != null)
             {
                 int diffWidth = Parent.Width - (802 + (VerticalScroll.Visible ? 20 : 0));
+                if (diffWidth < 0 && AutoScrollPosition.X == 0) diffWidth = 0;
 
                 if (diffWidth >= 0)
                 {

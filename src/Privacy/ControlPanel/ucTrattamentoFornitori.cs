@@ -59,6 +59,7 @@ namespace Privacy.ControlPanel {
 			if (this.Parent != null) {
 				int _widthOffset = (this.VerticalScroll.Visible == true) ? 20 : 0;
 				int _deltaWidth = (this.Parent.Width - (802 + _widthOffset));
+				if (_deltaWidth < 0 && this.AutoScrollPosition.X == 0) _deltaWidth = 0;
 				if (_deltaWidth >= 0) {
 					lblTitolo.Left = (_deltaWidth / 2) + 3;
 					lblRaccolta.Left = (_deltaWidth / 2) + 3;

@@ -89,6 +89,7 @@ namespace Privacy.ControlPanel
         internal void ChangePos() {
             if (this.Parent != null) {
                 int tmpWidthSize = this.Parent.Width - (802 + (VerticalScroll.Visible ? 20 : 0));
+                if (tmpWidthSize < 0 && this.AutoScrollPosition.X == 0) tmpWidthSize = 0;
                 if (tmpWidthSize >= 0) {                    
                     lblTitolo.Left = tmpWidthSize / 2 + 3;
                     btnAddUfficio.Left = tmpWidthSize / 2 + 3;
