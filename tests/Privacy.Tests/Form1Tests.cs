@@ -138,6 +138,20 @@ namespace Privacy.Tests
         }
 
         [Fact]
+        public void ResponsabiliNewRowsComeBeforeTheSpacerAndInTabOrder()
+        {
+            using (Form1 frm = Ui.OpenForm())
+            {
+                frm.ShowSection("responsabili");
+                Ui.Find<Button>(frm, "btnAddUffici").PerformClick();
+                Assert.Equal(Ui.Find<Panel>(frm, "panel6").Bottom + 6, Ui.Find<TextBox>(frm, "tbSpace").Top);
+
+                Ui.Find<Button>(frm, "btnAddIncaricato").PerformClick();
+                Assert.Equal(Ui.Find<TextBox>(frm, "tbIncaricato").TabIndex + 1, Ui.Find<TextBox>(frm, "tbIncaricato1").TabIndex);
+            }
+        }
+
+        [Fact]
         public void ShrinkingTheWindowPutsTheSectionBackToItsPlace()
         {
             using (Form1 frm = Ui.OpenForm())

@@ -160,6 +160,7 @@ namespace Privacy.ControlPanel {
             newtb.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             newtb.Size = new Size(793, 22);
             newtb.Name = "tbIncaricato" + countIncaricati.ToString();
+            newtb.TabIndex = tbIncaricato.TabIndex + countIncaricati;
             newtb.Text = incaricato;
             this.panel2.Controls.Add(newtb);
             this.panel2.Height += addpixel;
@@ -238,7 +239,6 @@ namespace Privacy.ControlPanel {
 
         private void AddPanelUfficio(string incaricato) {
             countUffici++;
-            this.changeOtherPanel(6, this.addpixel);
             TextBox newtb = new TextBox();
             newtb.Location = new Point(6, 29 + (countUffici * 22) + (countUffici * 3));
             newtb.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -248,6 +248,7 @@ namespace Privacy.ControlPanel {
             newtb.Text = incaricato;
             this.panel6.Controls.Add(newtb);
             this.panel6.Height += addpixel;
+            this.changeOtherPanel(6, this.addpixel);
             this.listTbUffici.Add(newtb);
 
             this.btnAddUffici.Location = new Point(btnAddUffici.Left, 57 + (countUffici * 22) + (countUffici * 3));
