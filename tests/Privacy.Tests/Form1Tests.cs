@@ -152,6 +152,31 @@ namespace Privacy.Tests
         }
 
         [Fact]
+        public void DeletedRowsAndPanelsAreReleased()
+        {
+            using (Form1 frm = Ui.OpenForm())
+            {
+                frm.ShowSection("responsabili");
+                Ui.Find<Button>(frm, "btnAddResponsabile").PerformClick();
+                TextBox row = Ui.Find<TextBox>(frm, "tbResponsabile1");
+                Ui.Find<Button>(frm, "btnDelResponsabile").PerformClick();
+                Assert.True(row.IsDisposed);
+
+                frm.ShowSection("archivicarta");
+                Ui.Find<Button>(frm, "btnAddArchivio").PerformClick();
+                Control archivio = Ui.Find<TextBox>(frm, "tbNome1").Parent;
+                Ui.Find<Button>(frm, "btnDelArchivio").PerformClick();
+                Assert.True(archivio.IsDisposed);
+
+                frm.ShowSection("uffici");
+                Ui.Find<Button>(frm, "btnAddUfficio").PerformClick();
+                Control ufficio = Ui.Find<Panel>(frm, "panelUfficio1");
+                ((ucUffici)frm.current).LoadData(new stListUffici());
+                Assert.True(ufficio.IsDisposed);
+            }
+        }
+
+        [Fact]
         public void ShrinkingTheWindowPutsTheSectionBackToItsPlace()
         {
             using (Form1 frm = Ui.OpenForm())

@@ -516,6 +516,7 @@ namespace Privacy.ControlPanel
         {
             countArchivi--;
             this.Controls.Remove(listPanel[listPanel.Count - 1]);
+            listPanel[listPanel.Count - 1].Dispose();
             listPanel.RemoveAt(listPanel.Count - 1);
             btnAddArchivio.Location = new System.Drawing.Point(btnAddArchivio.Left, this.AutoScrollPosition.Y + 442 + countArchivi * 386 + countArchivi * 9);
             btnDelArchivio.Location = new System.Drawing.Point(btnDelArchivio.Left, this.AutoScrollPosition.Y + 442 + countArchivi * 386 + countArchivi * 9);

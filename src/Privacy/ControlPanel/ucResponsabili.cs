@@ -299,6 +299,7 @@ namespace Privacy.ControlPanel {
         private void btnDelResponsabile_Click(object sender, EventArgs e) {
             countResponsabili--;
             this.panel1.Controls.Remove(listTbResponsabili[this.listTbResponsabili.Count - 1]);
+            listTbResponsabili[this.listTbResponsabili.Count - 1].Dispose();
             this.listTbResponsabili.RemoveAt(this.listTbResponsabili.Count - 1);
 
             this.btnAddResponsabile.Location = new Point(btnAddResponsabile.Left, 57 + (countResponsabili * 22) + (countResponsabili * 3));
@@ -317,6 +318,7 @@ namespace Privacy.ControlPanel {
         private void btnDelIncaricato_Click(object sender, EventArgs e) {
             countIncaricati--;
             this.panel2.Controls.Remove(listTbIncaricati[this.listTbIncaricati.Count - 1]);
+            listTbIncaricati[this.listTbIncaricati.Count - 1].Dispose();
             this.listTbIncaricati.RemoveAt(this.listTbIncaricati.Count - 1);
 
             this.btnAddIncaricato.Location = new Point(btnAddIncaricato.Left, 57 + (countIncaricati * 22) + (countIncaricati * 3));
@@ -335,6 +337,7 @@ namespace Privacy.ControlPanel {
         private void btnDelIncStrumenti_Click(object sender, EventArgs e) {
             countStrumenti--;
             this.panel3.Controls.Remove(listTbStrumenti[this.listTbStrumenti.Count - 1]);
+            listTbStrumenti[this.listTbStrumenti.Count - 1].Dispose();
             this.listTbStrumenti.RemoveAt(this.listTbStrumenti.Count - 1);
 
             this.btnAddIncStrumenti.Location = new Point(btnAddIncStrumenti.Left, 57 + (countStrumenti * 22) + (countStrumenti * 3));
@@ -353,6 +356,7 @@ namespace Privacy.ControlPanel {
         private void btnDelIncBackup_Click(object sender, EventArgs e) {
             countBackup--;
             this.panel4.Controls.Remove(listTbBackup[this.listTbBackup.Count - 1]);
+            listTbBackup[this.listTbBackup.Count - 1].Dispose();
             this.listTbBackup.RemoveAt(this.listTbBackup.Count - 1);
 
             this.btnAddIncBackup.Location = new Point(btnAddIncBackup.Left, 57 + (countBackup * 22) + (countBackup * 3));
@@ -371,6 +375,7 @@ namespace Privacy.ControlPanel {
         private void btnDelCredenziali_Click(object sender, EventArgs e) {
             countCredenziali--;
             this.panel5.Controls.Remove(listTbCredenziali[this.listTbCredenziali.Count - 1]);
+            listTbCredenziali[this.listTbCredenziali.Count - 1].Dispose();
             this.listTbCredenziali.RemoveAt(this.listTbCredenziali.Count - 1);
 
             this.btnAddCredenziali.Location = new Point(btnAddCredenziali.Left, 57 + (countCredenziali * 22) + (countCredenziali * 3));
@@ -389,6 +394,7 @@ namespace Privacy.ControlPanel {
         private void btnDelUffici_Click(object sender, EventArgs e) {
             countUffici--;
             this.panel6.Controls.Remove(listTbUffici[this.listTbUffici.Count - 1]);
+            listTbUffici[this.listTbUffici.Count - 1].Dispose();
             this.listTbUffici.RemoveAt(this.listTbUffici.Count - 1);
 
             this.btnAddUffici.Location = new Point(btnAddUffici.Left, 57 + (countUffici * 22) + (countUffici * 3));

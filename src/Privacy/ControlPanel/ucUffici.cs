@@ -36,6 +36,7 @@ namespace Privacy.ControlPanel
         public void LoadData(stListUffici _data) {
             while (listPanel.Count > 0) {
                 this.Controls.Remove(listPanel[listPanel.Count - 1]);
+                listPanel[listPanel.Count - 1].Dispose();
                 listPanel.RemoveAt(listPanel.Count - 1);
                 countUffici--;
             }
@@ -164,6 +165,7 @@ namespace Privacy.ControlPanel
         private void btnDelUfficio_Click(object sender, EventArgs e) {
             countUffici--;
             this.Controls.Remove(listPanel[listPanel.Count - 1]);
+            listPanel[listPanel.Count - 1].Dispose();
             listPanel.RemoveAt(listPanel.Count - 1);
             btnAddUfficio.Location = new Point(btnAddUfficio.Left, this.AutoScrollPosition.Y + 126 + (countUffici * 70) + (countUffici * 3));
             btnDelUfficio.Location = new Point(btnDelUfficio.Left, this.AutoScrollPosition.Y + 126 + (countUffici * 70) + (countUffici * 3));
